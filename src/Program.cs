@@ -15,13 +15,23 @@ namespace generapass
             char c;
             char d;
             char e;
+            string line;
             
 
 
             Console.Write("ESCRIBE NUMERO FAVORITO  ");
-            a = int.Parse(Console.ReadLine());
+            // A wrong answer asks again; if input ends there is nothing to build, so the program ends.
+            while (!int.TryParse(line = Console.ReadLine(), out a))
+            {
+                if (line == null) return;
+                Console.Write("ESCRIBE NUMERO FAVORITO  ");
+            }
             Console.Write("ESCRIBE EL SEGUNDO NUMERO FAVORITO  ");
-            b = int.Parse(Console.ReadLine());
+            while (!int.TryParse(line = Console.ReadLine(), out b))
+            {
+                if (line == null) return;
+                Console.Write("ESCRIBE EL SEGUNDO NUMERO FAVORITO  ");
+            }
             Console.Write("ESCRIBE LA SEGUNDA LETRA DE TU NOMBRE   ");
             c = Console.ReadKey().KeyChar;
             // ReadKey leaves the Enter press unread; this ReadLine consumes it so the next prompt
